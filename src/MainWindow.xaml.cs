@@ -2,22 +2,10 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using System.Windows.Threading;
 
 namespace Events
 {
-    using System;
-    using System.Windows;
-    using System.Windows.Automation;
-    using System.Windows.Controls;
-    using System.Windows.Controls.Primitives;
-    using System.Windows.Ink;
-    using System.Windows.Input;
-    using System.Windows.Media.Animation;
-    using System.Windows.Media.Effects;
-    using System.Windows.Media.Media3D;
-    using System.Windows.Media.TextFormatting;
-    using System.Windows.Threading;
-
     /// <summary>
     /// Interaction logic for MainWindow.xaml
     /// </summary>
