@@ -86,7 +86,7 @@ namespace Events
 
         private void timer1_Tick(object source, EventArgs e)
         {
-            textBox6.Text = Convert.ToString((double)(++counter) / (double)10);
+            textBox6.Text = Convert.ToString((double)(++counter) / 10);
         }
 
         public void setDispatcherTime()
