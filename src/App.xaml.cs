@@ -5,7 +5,7 @@ namespace Events
     /// <summary>
     /// App
     /// </summary>
-    public partial class App : System.Windows.Application
+    public partial class App : Application
     {
         public App()
         {

@@ -9,7 +9,7 @@ namespace Events
     /// <summary>
     /// Interaction logic for MainWindow.xaml
     /// </summary>
-    public partial class MainWindow : System.Windows.Window
+    public partial class MainWindow : Window
     {
         /// <summary>
         /// Ticks of the 100 ms timer; divided by ten it shows elapsed seconds, so 25 ticks display
